@@ -1,4 +1,3 @@
-using System;
 using System.Collections.Generic;
 using System.Diagnostics;
 
@@ -48,7 +47,7 @@ namespace Logging
   [DebuggerDisplay("{EventType} {Text}")]
   public class Message
   {
-    public String Text { get; set; }
+    public string Text { get; set; }
     public TraceEventType EventType { get; set; }
 
   }
