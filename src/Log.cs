@@ -34,7 +34,6 @@ namespace Logging
     {
       TraceEventType eventType = TraceEventType.Information;
       Add(message, eventType);
-
     }
 
     public void Add(string message, TraceEventType eventType)
